@@ -1,0 +1,9 @@
+namespace BrivaZa
+{
+    /// <summary>
+    /// An empty type with no members.
+    /// </summary>
+    public class PlaceholderClass
+    {
+    }
+}

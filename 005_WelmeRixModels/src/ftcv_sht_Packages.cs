@@ -1,0 +1,79 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace WelmeRix.Models
+{
+    /// <summary>
+    /// Eleven-part key that includes SheetsCount and IsExported; changing either on a tracked
+    /// entity changes its identity, which EF refuses to save.
+    /// </summary>
+    public class ftcv_sht_Packages
+    {
+        /// <summary>
+        /// REGION and RegionCode are both key parts and are mapped independently; nothing here ties
+        /// one to the other.
+        /// </summary>
+        [Key]
+        [Column(Order = 0)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int REGION { get; set; }
+        [Key]
+        [Column(Order = 1)]
+        public Guid PackageID { get; set; }
+        [StringLength(103)]
+        public string FileName { get; set; }
+        [Key]
+        [Column(Order = 2)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int RegionCode { get; set; }
+        [StringLength(5)]
+        public string DepartmentCode { get; set; }
+        [Key]
+        [Column(Order = 3)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int TestTypeCode { get; set; }
+        [Key]
+        [Column(Order = 4)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int SubjectCode { get; set; }
+        [StringLength(100)]
+        public string ExamDate { get; set; }
+        [Key]
+        [Column(Order = 5)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int StationCode { get; set; }
+        [StringLength(5)]
+        public string AuditoriumCode { get; set; }
+        [Key]
+        [Column(Order = 6)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int Condition { get; set; }
+        public DateTime? CreateTime { get; set; }
+        public DateTime? UpdateTime { get; set; }
+        [Key]
+        [Column(Order = 7)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int SheetsCount { get; set; }
+        [Key]
+        [Column(Order = 8)]
+        public bool IsExported { get; set; }
+        [StringLength(100)]
+        public string ProjectName { get; set; }
+        [Key]
+        [Column(Order = 9)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int ProjectBatchID { get; set; }
+        [StringLength(100)]
+        public string ProjectBatchName { get; set; }
+        /// <summary>
+        /// The only string key part: at most two characters, and it must be non-null for EF to
+        /// materialize the row.
+        /// </summary>
+        [Key]
+        [Column(Order = 10)]
+        [StringLength(2)]
+        public string SheetType { get; set; }
+        public int? CrossType { get; set; }
+    }
+}

@@ -1,0 +1,105 @@
+namespace WelmeRix.Models
+{
+    using System;
+    using System.ComponentModel.DataAnnotations;
+    using System.ComponentModel.DataAnnotations.Schema;
+    
+    /// <summary>
+    /// All twelve [Key] members together form one composite key. In a tracking query, rows equal in
+    /// all twelve load as one entity. Changing any key part on a tracked instance, SheetsCount or
+    /// IsExported included, makes Entity Framework throw.
+    /// </summary>
+    public class ftcv_sht_Packages_GDC
+    {
+        /// <summary>
+        /// Column Order values 0 to 11 must stay unique across the key parts. They also set the
+        /// order of arguments for DbSet.Find.
+        /// </summary>
+        [Key]
+        [Column(Order = 0)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int REGION { get; set; }
+
+        [Key]
+        [Column(Order = 1)]
+        public System.Guid PackageID { get; set; }
+
+        [StringLength(103)]
+        public string FileName { get; set; }
+
+        [Key]
+        [Column(Order = 2)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int RegionCode { get; set; }
+
+        [StringLength(5)]
+        public string DepartmentCode { get; set; }
+
+        [Key]
+        [Column(Order = 3)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int TestTypeCode { get; set; }
+
+        [Key]
+        [Column(Order = 4)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int SubjectCode { get; set; }
+
+        [StringLength(100)]
+        public string ExamDate { get; set; }
+
+        [Key]
+        [Column(Order = 5)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int StationCode { get; set; }
+
+        [StringLength(5)]
+        public string AuditoriumCode { get; set; }
+
+        [Key]
+        [Column(Order = 6)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int Condition { get; set; }
+
+        /// <summary>
+        /// These are kept out of the key, so they can be null and can change without changing the
+        /// entity's identity.
+        /// </summary>
+        public Nullable<System.DateTime> CreateTime { get; set; }
+        public Nullable<System.DateTime> UpdateTime { get; set; }
+
+        /// <summary>
+        /// Because SheetsCount is part of the key, a package whose count changes in the view comes
+        /// back as a different entity on the next query.
+        /// </summary>
+        [Key]
+        [Column(Order = 7)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int SheetsCount { get; set; }
+
+        [Key]
+        [Column(Order = 8)]
+        public bool IsExported { get; set; }
+
+        [StringLength(100)]
+        public string ProjectName { get; set; }
+
+        [Key]
+        [Column(Order = 9)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int ProjectBatchID { get; set; }
+
+        [StringLength(100)]
+        public string ProjectBatchName { get; set; }
+
+        [Key]
+        [Column(Order = 10)]
+        [StringLength(1)]
+        public string SheetType { get; set; }
+
+        [Key]
+        [Column(Order = 11)]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int CrossType { get; set; }
+    }
+}

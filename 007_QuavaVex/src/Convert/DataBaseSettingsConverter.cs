@@ -1,0 +1,21 @@
+namespace QuavaVex.Convert
+{
+	using System;
+	using System.Security.Cryptography;
+	using System.Configuration;
+
+	using Options;
+	using SysExt.IO;
+
+	/// <summary>
+	/// Provides converting functionality into the DataBaseSettings type.
+	/// </summary>
+	public struct DataBaseSettingsConverter<Typename>
+	where Typename : ApplicationSettingsBase
+	{
+		/// <summary>
+		/// Static, so it is shared per closed generic type rather than per struct value.
+		/// </summary>
+		private static DataBaseSettings _settings;
+	}
+}

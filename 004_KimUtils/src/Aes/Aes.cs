@@ -1,4 +1,3 @@
-using KimUtils.App;
 using KimUtils.Rsa;
 using ProtoBuf;
 using System;

@@ -1,7 +1,5 @@
 using System;
 
-using static KimUtils.Csv.Helpers.HelperMethods;
-using static KimUtils.Csv.Validation.Validate;
 
 namespace KimUtils.Csv
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using KimUtils.Kim.Interfaces;
+using QuavaVex.Digest.Enumerators;
 using System.Collections.Generic;
 
 namespace KimUtils.Kim

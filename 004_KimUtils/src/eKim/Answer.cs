@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using KimUtils.eKim.Interfaces;
-using KimUtils.eKim.Tools;
 
 namespace KimUtils.eKim
 {

@@ -3,7 +3,6 @@ namespace QuavaVex.Convert
 	using System;
 
 	using Digest;
-	using Digest.Encrypting;
 
 	/// <summary>
 	/// Base-32 conversion using the RFC4648 alphabet.

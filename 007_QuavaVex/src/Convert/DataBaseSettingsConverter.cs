@@ -5,7 +5,6 @@ namespace QuavaVex.Convert
 	using System.Configuration;
 
 	using Options;
-	using SysExt.IO;
 
 	/// <summary>
 	/// Provides converting functionality into the DataBaseSettings type.

@@ -2,7 +2,6 @@ namespace QuavaVex.Convert
 {
 	using System;
 	using System.Security.Cryptography;
-	using SysExt.IO;
 
 	public class RSA
 	{

@@ -63,5 +63,14 @@ namespace QuavaVex.Helpers {
     public bool IsValid { get; }
 
     public string Error { get; }
+
+    /// <summary>
+    /// A member-wise copy with its own list of supported libraries.
+    /// </summary>
+    public object Clone() {
+      var copy = (SchemeHeader)MemberwiseClone();
+      copy.SupportedLibraries = SupportedLibraries == null ? null : new List<int>(SupportedLibraries);
+      return copy;
+    }
   }
 }

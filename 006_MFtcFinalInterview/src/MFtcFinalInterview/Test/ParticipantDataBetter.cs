@@ -1,5 +1,4 @@
 using MFtcFinalInterview.Test.Enums;
-using MFtcPck.Annotations;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using DesktopAudioStation.Helper;
 using Cipher;
-using DesktopAudioStation.Orders;
 
 namespace DesktopAudioStation.DataBaseConnection
 {

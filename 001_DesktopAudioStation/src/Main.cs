@@ -131,10 +131,32 @@ namespace DesktopAudioStation
 
 		private void buttonTechReadiness_Click(object sender, EventArgs e)
 		{
+			IExam exam = SelectedExam();
+			if (exam == null) return;
+
+			using (var form = new TechReadinessForm(connection, exam))
+			{
+				if (form.ShowDialog(this) == DialogResult.OK) UpdateExams();
+			}
 		}
 
 		private void buttonListening_Click(object sender, EventArgs e)
 		{
+			IExam exam = SelectedExam();
+			if (exam == null) return;
+
+			// Прослушивание открывается только после технической подготовки экзамена
+			if (exam.TechReadinessPack == null)
+			{
+				MessageBox.Show("Для экзамена не пройдена техническая подготовка. Пройдите её в настройках экзамена.",
+					"Информация", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+
+			using (var form = new ListeningForm(connection, exam))
+			{
+				form.ShowDialog(this);
+			}
 		}
 
 		private void buttonPassword_Click(object sender, EventArgs e)

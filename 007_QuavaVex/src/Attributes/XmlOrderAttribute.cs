@@ -12,7 +12,7 @@ namespace QuavaVex.Attributes {
     /// Readonly, so the list reference can't be replaced. Its contents can still be changed through
     /// the collection methods.
     /// </summary>
-    readonly List<int> elements;
+    readonly List<int> elements = new List<int>();
 
     /// <summary>
     /// Позиция элемента в списке

@@ -12,7 +12,10 @@ namespace QuavaVex.CustomConfiguration {
         /// constructor.
         /// </summary>
         [UserScopedSetting, SettingsSerializeAs(SettingsSerializeAs.Xml)]
-        public List<Panel> PanelsList { get; set; }
+        public List<Panel> PanelsList {
+            get { return (List<Panel>)this["PanelsList"]; }
+            set { this["PanelsList"] = value; }
+        }
 
         /// <summary>
         /// Name is the only field that tells saved panels apart.

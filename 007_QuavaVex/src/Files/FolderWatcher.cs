@@ -3,6 +3,7 @@ namespace QuavaVex.Files {
   using System;
   using System.Collections.Generic;
   using System.IO;
+  using System.Linq;
   using System.Timers;
   using System.Windows.Forms;
 
@@ -40,6 +41,28 @@ namespace QuavaVex.Files {
     Exception excpt;
     bool supend;
     FolderChangedEventHandler folderWatchChanged;
+
+    public FolderWatcher() {
+      filesInFolder = new List<FileInfo>();
+      Elapsed += CheckFolder;
+    }
+
+    /// <summary>
+    /// Одна проверка папки по маске: файлы, которых не было при прошлой проверке, передаются в OnNewFiles
+    /// </summary>
+    void CheckFolder(object sender, ElapsedEventArgs e) {
+      if (supend) return;
+      try {
+        FileInfo[] files = new DirectoryInfo(folder).GetFiles(mask ?? "*");
+        List<FileInfo> newFiles = files.Where(file => !filesInFolder.Any(seen => seen.FullName == file.FullName)).ToList();
+        filesInFolder = files.ToList();
+        if (newFiles.Count > 0)
+          folderWatchChanged?.Invoke(this, new FolderChangedEventArgs { Files = newFiles });
+      }
+      catch (Exception ex) {
+        excpt = ex;
+      }
+    }
 
     /// <summary>
     /// Subscribers are kept in a private delegate. The add and remove accessors only combine and

@@ -90,7 +90,7 @@ namespace DesktopAudioStation.Forms
 			this.Controls.Add(this.panelPlayer);
 			this.Controls.Add(this.panelTop);
 			this.Name = "ListeningForm";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ListeningForm_FormClosing);
 			this.panelTop.ResumeLayout(false);
 			this.panelTop.PerformLayout();

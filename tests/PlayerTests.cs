@@ -95,6 +95,42 @@ namespace Tests
         }
 
         [Fact]
+        public void PauseHoldsThePositionAndPlayResumesWithoutRepeating()
+        {
+            string played = Path.Combine(TestDatabase.NewFolder(), "played.raw");
+            Environment.SetEnvironmentVariable("AUDIO_STUB_OUTPUT", played);
+            try
+            {
+                using (var form = new Form())
+                {
+                    var player = new UPlayer(0);
+                    form.Controls.Add(player);
+                    form.Show();
+                    Assert.Null(player.Initialization(new ComModelToPlayer { AudioData = SampleAnswer() }));
+                    var reader = Field<WaveStream>(player, "reader");
+
+                    Field<Button>(player, "buttonPlay").PerformClick();
+                    PumpUntil(() => reader.CurrentTime > TimeSpan.FromSeconds(1));
+                    Field<Button>(player, "buttonPause").PerformClick();
+                    long paused = reader.Position;
+                    var until = DateTime.Now.AddMilliseconds(500);
+                    PumpUntil(() => DateTime.Now > until);
+                    Assert.Equal(PlaybackState.Paused, player.wavePlayer.PlaybackState);
+                    Assert.Equal(paused, reader.Position);
+
+                    Field<Button>(player, "buttonPlay").PerformClick();
+                    PumpUntil(() => player.wavePlayer.PlaybackState == PlaybackState.Stopped);
+                    Assert.Equal(0, reader.Position);
+                }
+                Assert.InRange(new FileInfo(played).Length / 8, 3 * 22050 * 9 / 10, 3 * 22050 * 11 / 10);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("AUDIO_STUB_OUTPUT", null);
+            }
+        }
+
+        [Fact]
         public void FileInitializationTakesOggAndRefusesAnUnknownExtensionOrAMissingFile()
         {
             string folder = TestDatabase.NewFolder();

@@ -219,10 +219,11 @@ namespace Player.Controls
                         // The whole file is copied into memory and the file handle is closed
                         // before decoding, so the file is not held open during playback.
                         MemoryStream ms = new MemoryStream();
-                        using (FileStream fs = new FileStream(filePath, FileMode.Open))
+                        using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))
                         {
                             fs.CopyTo(ms);
                         }
+                        ms.Position = 0;
 
                         reader = new NAudio.Vorbis.VorbisWaveReader(ms);
                         Init(filePath);
@@ -268,6 +269,13 @@ namespace Player.Controls
             if (challengeMMDevice != null)
             {
                 return;
+            }
+
+            // The retry path calls Init again, so the previous device is released first.
+            if (wavePlayer != null)
+            {
+                wavePlayer.PlaybackStopped -= WavePlayerOnPlaybackStopped;
+                wavePlayer.Dispose();
             }
 
             try

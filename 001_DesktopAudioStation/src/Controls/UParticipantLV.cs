@@ -19,6 +19,8 @@ namespace DesktopAudioStation.Controls
 		private ListViewColumnSorter listViewColumnSorter;
 		// Обработчик сортировки в ListView
 		private ListViewColumnSort ListViewColumnSortOb;
+		// One font for all rows, so refilling the list creates no new fonts.
+		private readonly System.Drawing.Font itemFont = new System.Drawing.Font("Arial", 10F);
 
 		/// <summary>
 		/// Экзамен, для которого отображается перечень участников
@@ -123,7 +125,7 @@ namespace DesktopAudioStation.Controls
 					// The row's Tag holds the participant instance. Selection and
 					// ParticipantListened locate rows through this reference.
 					item.Tag = p;
-					item.Font = new System.Drawing.Font("Arial", 10F);
+					item.Font = itemFont;
 					item.BackColor = p.FileIsExist ? System.Drawing.Color.Honeydew : item.BackColor = System.Drawing.Color.LavenderBlush;
 
 					listViewParticipant.Items.Add(item);

@@ -66,6 +66,7 @@ namespace QuavaVex.Helpers
           }
         }
       }
+      dialog.Dispose();
       return temporary;
     }
   }

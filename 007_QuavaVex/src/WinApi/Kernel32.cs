@@ -16,9 +16,10 @@ namespace QuavaVex.WinApi {
             public IntPtr lpSecurityDescriptor;
             public int bInheritHandle;
             /// <summary>
-            /// Sets only nLength, to 12; the descriptor stays null and inheritance stays off.
+            /// Sets only nLength, to the structure's native size; the descriptor stays null and
+            /// inheritance stays off.
             /// </summary>
-            public static SECURITY_ATTRIBUTES Empty => new SECURITY_ATTRIBUTES { nLength = 12 };
+            public static SECURITY_ATTRIBUTES Empty => new SECURITY_ATTRIBUTES { nLength = Marshal.SizeOf(typeof(SECURITY_ATTRIBUTES)) };
 
         }
     }

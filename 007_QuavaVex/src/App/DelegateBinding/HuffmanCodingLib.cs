@@ -494,9 +494,19 @@ namespace App.DelegateBinding
 
             internal void ReadBytes(byte[] buffer, int offset, int count)
             {
-                int read = stream.Read(buffer, offset, count);
-                // Shifts by three to convert the bytes read into bits; a short read is not
-                // retried.
+                // A short read is retried until count bytes are in; the end of the stream before
+                // that is an error.
+                int read = 0;
+                while (read < count)
+                {
+                    int n = stream.Read(buffer, offset + read, count - read);
+                    if (n == 0)
+                    {
+                        throw new EndOfStreamException();
+                    }
+                    read += n;
+                }
+                // Shifts by three to convert the bytes read into bits.
                 position += read << 3;
             }
         }
@@ -530,10 +540,10 @@ namespace App.DelegateBinding
             internal void Write(byte[] data, int offset, int count)
             {
                 totalWritten += count;
-                // When a write fills the whole window, only the first size bytes are kept.
+                // When a write fills the whole window, only the last size bytes are kept.
                 if (count >= size)
                 {
-                    Array.Copy(data, offset, buffer, 0, size);
+                    Array.Copy(data, offset + count - size, buffer, 0, size);
                     index = 0;
                     return;
                 }

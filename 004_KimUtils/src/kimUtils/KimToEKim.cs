@@ -46,7 +46,7 @@ namespace kimUtils
 
                 foreach (var t in kim.Variant.Tasks)
                 {
-                    ekim.Tasks.Add(new KimUtils.eKim.Task { Label = t.Label, Number = t.Number });
+                    ekim.Tasks.Add(new KimUtils.eKim.Task { Label = t.Label, Number = t.Number, Preparations = new List<KimUtils.eKim.Preparation>() });
                     // Index of the task just added, so nested stages attach to it rather than to
                     // an earlier task.
                     int tasksCounter = ekim.Tasks.Count - 1;
@@ -54,8 +54,8 @@ namespace kimUtils
                     foreach (var p in t.Preparations)
                     {
                         ekim.Tasks[tasksCounter].Preparations.Add(new KimUtils.eKim.Preparation {
-                            Number = p.Number, Duration = (int)p.Duration.TotalMinutes * 1000,
-                            PDFPageNumber = p.PDFPageNumber
+                            Number = p.Number, Duration = (int)p.Duration.TotalMilliseconds,
+                            PDFPageNumber = p.PDFPageNumber, Answers = new List<KimUtils.eKim.Answer>()
                         });
                         int pCounter = ekim.Tasks[tasksCounter].Preparations.Count - 1;
 
@@ -77,7 +77,7 @@ namespace kimUtils
                         foreach (var a in p.Answers)
                         {
                             ekim.Tasks[tasksCounter].Preparations[pCounter].Answers.Add(new KimUtils.eKim.Answer {
-                                Number = a.Number, Duration = (int)a.Duration.TotalMinutes * 1000,
+                                Number = a.Number, Duration = (int)a.Duration.TotalMilliseconds,
                                 PDFPageNumber = a.PDFPageNumber
                             });
                             int aCounter = ekim.Tasks[tasksCounter].Preparations[pCounter].Answers.Count - 1;

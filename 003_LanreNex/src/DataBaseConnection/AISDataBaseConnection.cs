@@ -668,7 +668,7 @@ END
         public IList<Criterion> GetCriteria(int testTypeCode, int subjectCode)
         {
             // Returns null, not an empty list, when no criteria match. Callers that count the
-            // result need at least one row.
+            // result count null as none.
             IList<Criterion> crityria = null;
 
             using (SqlConn = new SqlConnection(ConnectionString))
@@ -1084,7 +1084,7 @@ ORDER BY PS.[RowNumber]", protocolID);
                 {
                     // Only criteria with a top or bottom label count. For example, 5 labelled
                     // criteria read C1 to C5 of each row.
-                    int criteriaCount = criteries.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom));
+                    int criteriaCount = criteries?.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom)) ?? 0;
 
                     expertMarks = new List<IExpertMark>();
                     while (dr.Read())
@@ -1173,9 +1173,8 @@ ORDER BY PS.[RowNumber]", protocolID);
         {
             List<ExpertAndMarks> res = new List<ExpertAndMarks>();
             IList<Criterion> criteria = GetCriteria(testTypeCode, subjectCode);
-            // Throws if GetCriteria returns null, which happens when no criteria exist for the
-            // subject.
-            int CriteriaCount = criteria.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom));
+            // GetCriteria returns null when no criteria exist for the subject; that counts as none.
+            int CriteriaCount = criteria?.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom)) ?? 0;
 
             List<string> experts = null;
             // The marks always come from round 0, whatever checkType was passed.
@@ -1586,7 +1585,7 @@ SELECT TOP 1 S.StationID
                         ExpandedCount = int.Parse(dr["ExpandedCount"].ToString()),
                         ExpandedList = dr["ExpandedList"].ToString(),
                         IsEmpty = int.Parse(dr["IsEmpty"].ToString()),
-                        KimNumber = int.Parse(dr["TaskID"].ToString())
+                        KimNumber = int.Parse(dr["TaskID"].ToString().Replace("_", ""))
                     };
                 }
                 else
@@ -2031,10 +2030,9 @@ ORDER BY  [SurName], [Name], [SecondName], P.[ID]", exam.ExamID);
         /// <returns>Коллекция TaskOnThirdReport</returns>
         public IList<TaskOnThirdReport> ReportGetTasksOnThird(IExam exam, bool sendThird0)
         {
-            // CriteriaCount throws if the subject has no criteria, because GetCriteria then
-            // returns null.
+            // A subject with no criteria gets null from GetCriteria, counted as none.
             IList<LanreNex.Models.Entities.Criterion> criteria = GetCriteria(exam.TestTypeCode, exam.SubjectCode);
-            int CriteriaCount = criteria.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom));
+            int CriteriaCount = criteria?.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom)) ?? 0;
             IList<TaskOnThirdReport> reports = new List<TaskOnThirdReport>();
 
             using (SqlConn = new SqlConnection(ConnectionString))
@@ -2109,7 +2107,7 @@ ORDER BY T.[TaskID]", exam.ExamID, sendThird0 ? "AND [SendThird] = 0" : "");
         public IList<TaskThirdCheck> ReportGetThirdTasks(IExam exam)
         {
             IList<LanreNex.Models.Entities.Criterion> criteria = GetCriteria(exam.TestTypeCode, exam.SubjectCode);
-            int CriteriaCount = criteria.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom));
+            int CriteriaCount = criteria?.Count(x => !string.IsNullOrEmpty(x.Value1Top) || !string.IsNullOrEmpty(x.Value2Bottom)) ?? 0;
 
             IList<TaskThirdCheck> reports = new List<TaskThirdCheck>();
 

@@ -51,12 +51,12 @@ namespace BrivaZa
                 // The time picker's width counts only while it is shown.
                 tableLayoutPanel1.Width = panel1.Width + showPopupButton.Width + (TimeShown? brirariaTimePicker1.Width:0);
                 tableLayoutPanel1.Left = 0;
+                this.Width = tableLayoutPanel1.Width+1;
             }
             else
             {
                 this.Width = brirariaTimePicker1.Width;
             }
-            this.Width = tableLayoutPanel1.Width+1;
         }
 
         private void TimeShownchange()
@@ -75,6 +75,10 @@ namespace BrivaZa
             {
                 _popupBackColor = value;
                 brirariaTimePicker1.PopupBackColor = value;
+                if (frm != null)
+                {
+                    frm.BackColor = value;
+                }
             }
         }
         private Font _popupFont = new Font("Tahoma", 8);
@@ -165,7 +169,8 @@ namespace BrivaZa
             ChangeDatePickerShown();
             Task.Factory.StartNew(() =>
             {
-                frm =CreatPopup();
+                // Kept only if the popup button has not created one first.
+                System.Threading.Interlocked.CompareExchange(ref frm, CreatPopup(), null);
             });
         }
         public override string Text
@@ -258,10 +263,10 @@ namespace BrivaZa
             try
             {
                 // The background creation may not have finished yet, so the popup is created here
-                // if needed. The font is reapplied on every show.
+                // if needed, unless the task stores one first. The font is reapplied on every show.
                 if (frm == null)
                 {
-                    frm = CreatPopup();
+                    System.Threading.Interlocked.CompareExchange(ref frm, CreatPopup(), null);
                 }
                 frm.Font =  PopupFont;
                 frm.Show();
@@ -297,9 +302,10 @@ namespace BrivaZa
             {
 
                 // Keeps the year within 1300..1470, with 0 left alone so an empty date stays
-                // empty. Months 1–6 allow 31 days and months 7–12 allow 30. The day is checked
-                // before the month is capped, so month 15 with day 31 ends as 12/30. Any empty
-                // field makes int.Parse throw, and the remaining clamps are skipped.
+                // empty. Months 1–6 allow 31 days and months 7–12 allow 30, month 12 only 29
+                // outside a leap year. The day is checked before the month is capped, so month 15
+                // with day 31 ends as 12/30 in a leap year. Any empty field makes int.Parse throw,
+                // and the remaining clamps are skipped.
                 if (int.Parse(yearTextBox.Text) <= 1300 && int.Parse(yearTextBox.Text) != 0)
                 {
                     yearTextBox.Text = "1300";
@@ -328,6 +334,10 @@ namespace BrivaZa
                 if (int.Parse(dayTextBox.Text) == 0)
                 {
                     dayTextBox.Text = "01";
+                }
+                if (int.Parse(monthTextBox.Text) == 12 && int.Parse(dayTextBox.Text) > 29 && !Pc.IsLeapYear(int.Parse(yearTextBox.Text)))
+                {
+                    dayTextBox.Text = "29";
                 }
             }
             catch { }

@@ -63,7 +63,10 @@ namespace BrivaZa
             {
                 return;
             }
-            g.FillPath(Brushes.Gray, DrawRoundRect(0, 0, Width, DayTypeHeight, row));
+            using (GraphicsPath header = DrawRoundRect(0, 0, Width, DayTypeHeight, row))
+            {
+                g.FillPath(Brushes.Gray, header);
+            }
             // Columns start on Saturday, matching how index is computed.
             char[] DayNames = new char[] { 'ش', 'ی', 'د', 'س', 'چ', 'پ', 'ج' };
             for (int i = 0; i < col; i++)
@@ -92,7 +95,7 @@ namespace BrivaZa
             }
             // One more than the month length, because the test below is strict. With index 3,
             // cells 4..34 show days 1..31.
-            int days = ((int)Mount < 6) ? 32 : 31;
+            int days = new PersianCalendar().GetDaysInMonth(_year, (int)Mount + 1) + 1;
             if ((j * col + (i + 1)) > index && (j * col + (i + 1)) < (days + index))
             {
 
@@ -105,7 +108,10 @@ namespace BrivaZa
                 {
                     // Unselected cells are filled with BackColor, so redrawing a single cell
                     // erases an old highlight.
-                    g.FillRectangle(new Pen(BackColor).Brush, i * w, j * h + DayTypeHeight, w, h);
+                    using (Brush back = new SolidBrush(BackColor))
+                    {
+                        g.FillRectangle(back, i * w, j * h + DayTypeHeight, w, h);
+                    }
                 }
                 if (_hoverDay != (j * col + i - index) + 1)
                 {
@@ -133,14 +139,20 @@ namespace BrivaZa
             // The zero-based cell of the previous selection: % col gives its column and / col
             // gives its row.
             int oldDay = (_currentDay) + index - 1;
-            // For example, with a 216x229 control, rows are (229-25)/7 = 29 px high. A click at
-            // (40, 60) hits row 1, column 1, which is cell 8. With index 3 that is day 6.
-            _currentDay = (e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row) * col + e.X / (Width / col) - index + 1;
+            // For example, with a 216x229 control, rows are drawn (229-25)/7-1 = 28 px high. A
+            // click at (40, 60) hits row 1, column 1, which is cell 8. With index 3 that is day 6.
+            // A click on a blank cell before day 1 or after the last day selects nothing.
+            int day = (e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row - 1) * col + e.X / (Width / col) - index + 1;
+            if (day < 1 || day > new PersianCalendar().GetDaysInMonth(_year, (int)_mount + 1))
+            {
+                return;
+            }
+            _currentDay = day;
             // Only the old and new cells are redrawn, not the whole grid.
             using (Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
             {
                 DrawDayNumber(g, oldDay % col, oldDay / col);
-                DrawDayNumber(g, e.X / (Width / col), (e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row));
+                DrawDayNumber(g, e.X / (Width / col), (e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row - 1));
             }
 
         }
@@ -154,14 +166,14 @@ namespace BrivaZa
             }
             Cursor = Cursors.Hand;
             // No redraw while the pointer stays on the same cell.
-            if (_hoverDay == ((e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row) * col + (e.X / (Width / col) - index + 1)))
+            if (_hoverDay == ((e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row - 1) * col + (e.X / (Width / col) - index + 1)))
             {
                 return;
             }
             using (Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
             {
                 int oldDay = _hoverDay + index - 1;
-                _hoverDay = ((e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row) * col + (e.X / (Width / col) - index + 1));
+                _hoverDay = ((e.Y - DayTypeHeight) / ((Height - DayTypeHeight) / row - 1) * col + (e.X / (Width / col) - index + 1));
                 DrawDayNumber(g, oldDay % col, oldDay / col);
                 DrawDayNumber(g, (_hoverDay + index - 1) % col, (_hoverDay + index - 1) / col);
             }

@@ -144,7 +144,8 @@ namespace BrivaZa
 
         private void hourTextBox_Enter(object sender, EventArgs e)
         {
-            this.Invoke(
+            // Queued, so the select-all runs after a mouse click has placed the caret.
+            this.BeginInvoke(
                 new System.Windows.Forms.MethodInvoker(() =>
                 {
                     (sender as MaskedTextBox).Focus();
@@ -155,25 +156,26 @@ namespace BrivaZa
 
         /// <summary>
         /// All three fields share this handler, so leaving any one of them clamps every field; for
-        /// example, 75 minutes becomes 59. A blank field makes int.Parse throw, and the checks
-        /// after it are skipped.
+        /// example, 75 minutes becomes 59. A blank field is left as it is, and the other fields
+        /// are still checked.
         /// </summary>
         private void hourTextBox_Validating(object sender, CancelEventArgs e)
         {
 
             try
             {
-                if (int.Parse(hourTextBox.Text) > 23)
+                int value;
+                if (int.TryParse(hourTextBox.Text, out value) && value > 23)
                 {
                     hourTextBox.Text = "23";
                 }
 
-                if (int.Parse(minuteTextBox.Text) > 59)
+                if (int.TryParse(minuteTextBox.Text, out value) && value > 59)
                 {
                     minuteTextBox.Text = "59";
                 }
 
-                if (int.Parse(secondTextBox.Text) > 59)
+                if (int.TryParse(secondTextBox.Text, out value) && value > 59)
                 {
                     secondTextBox.Text = "59";
                 }

@@ -159,7 +159,7 @@ namespace BrivaZa
                         {
                             foreach (Control c2 in c1.Controls)
                             {
-                                c2.Font = new Font(Font.FontFamily, c2.Font.Size, c1.Font.Style);
+                                c2.Font = new Font(Font.FontFamily, c2.Font.Size, c2.Font.Style);
                             }
                         }
                     }

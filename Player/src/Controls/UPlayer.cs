@@ -1,7 +1,5 @@
 using System;
-using System.CodeDom;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,7 +55,7 @@ namespace Player.Controls
 
         private SampleChannel sampleChannel;
 
-        private int ReInit_Try = 0; //счётчик кол-ва попыток повторной инициализации плейера после ошибки
+        private int reInitTries = 0; //счётчик кол-ва попыток повторной инициализации плейера после ошибки
 
         #region Prepare
 
@@ -70,7 +68,7 @@ namespace Player.Controls
             switch (styleGUI)
             {
                 case 1:
-                    waveformPainter1.Visible = false;
+                    waveformPainter.Visible = false;
 
                     Size = new System.Drawing.Size(364, 92);
 
@@ -82,23 +80,23 @@ namespace Player.Controls
 
                     DoubleBuffered = true;
 
-                    waveformPainter1.Visible = false;
+                    waveformPainter.Visible = false;
 
                     Size = new System.Drawing.Size(323, 74);
                     labelPosition.Location = new System.Drawing.Point(112, 56);
                     panelLine.Location = new System.Drawing.Point(0, 73);
 
-                    volumeSlider1.Size = new System.Drawing.Size(145, 16);
+                    volumeSlider.Size = new System.Drawing.Size(145, 16);
 
-                    checkBox1.Location = new System.Drawing.Point(129, 4);
+                    checkBoxBoost.Location = new System.Drawing.Point(129, 4);
 
-                    volumeMeter1.Size = new System.Drawing.Size(14, 60);
-                    volumeMeter2.Size = new System.Drawing.Size(14, 60);
+                    volumeMeterLeft.Size = new System.Drawing.Size(14, 60);
+                    volumeMeterRight.Size = new System.Drawing.Size(14, 60);
 
-                    volumeMeter1.Location = new System.Drawing.Point(289, 5);
-                    volumeMeter2.Location = new System.Drawing.Point(305, 5);
+                    volumeMeterLeft.Location = new System.Drawing.Point(289, 5);
+                    volumeMeterRight.Location = new System.Drawing.Point(305, 5);
 
-                    trackBar1.Size = new System.Drawing.Size(274, 45);
+                    trackBarPosition.Size = new System.Drawing.Size(274, 45);
 
                     buttonPause.Location = new System.Drawing.Point(200, 5);
                     buttonStop.Location = new System.Drawing.Point(240, 5);
@@ -136,7 +134,7 @@ namespace Player.Controls
                 reader = null;
             }
 
-            if (DefaultMMDevice != null) DefaultMMDevice = null;
+            DefaultMMDevice = null;
 
             GC.Collect();
         }
@@ -164,8 +162,7 @@ namespace Player.Controls
             try
             {
                 // Records held in memory are always decoded as Ogg Vorbis from AudioData.
-                reader = new NAudio.Vorbis.VorbisWaveReader(new MemoryStream(
-                    (SoundRecord as ComModelToPlayer).AudioData));
+                reader = new NAudio.Vorbis.VorbisWaveReader(new MemoryStream(comModelToPlayer.AudioData));
                 Init(SoundRecord);
             }
             catch (Exception e)
@@ -264,9 +261,9 @@ namespace Player.Controls
             }
 
             // The device is resolved again here because Init is also called from the retry path.
-            var challengeMMDevice = CheckMMDevice(false);
+            var deviceError = CheckMMDevice(false);
 
-            if (challengeMMDevice != null)
+            if (deviceError != null)
             {
                 return;
             }
@@ -295,7 +292,7 @@ namespace Player.Controls
             // assigns setVolumeDelegate.
             var inputStream = CreateInputStream(reader);
             wavePlayer.Init(inputStream);
-            setVolumeDelegate(volumeSlider1.Volume);
+            setVolumeDelegate(volumeSlider.Volume);
             UpdatePosition();
         }
 
@@ -330,10 +327,10 @@ namespace Player.Controls
         private Exception CheckMMDevice(bool showMessToUser)
         {
             string error = "";
-            Exception eDMM = null;
+            Exception deviceException = null;
             // The default device is resolved on every call, so a device enabled later is picked
             // up.
-            DefaultMMDevice = MMDeviceResolve.GetAudioRenderDefault(ref error, ref eDMM); //Получаем аудио устройство
+            DefaultMMDevice = MMDeviceResolve.GetAudioRenderDefault(ref error, ref deviceException); //Получаем аудио устройство
 
             //Если получить гнездо не удалось, запрет воспроизведения аудио
             if (DefaultMMDevice == null)
@@ -341,15 +338,15 @@ namespace Player.Controls
                 buttonPlay.Enabled = false;
                 buttonPause.Enabled = false;
                 buttonStop.Enabled = false;
-                volumeSlider1.Enabled = false;
-                trackBar1.Enabled = false;
-                checkBox1.Enabled = false;
+                volumeSlider.Enabled = false;
+                trackBarPosition.Enabled = false;
+                checkBoxBoost.Enabled = false;
 
                 if (showMessToUser)
                 {
-                    ExecuteErrorE(false, error, eDMM);
+                    ExecuteErrorE(false, error, deviceException);
                     MessageBox.Show(
-                        $"{eDMM.Message}. Не обнаружено ни одного устройства для воспроизведения звука по умолчанию в операционной системе.\n\r\n\rРекомендации по устранению проблемы:\n\r1. Включите устройство для воспроизведения (первое включенное устройство воспроизведения автоматически станет устройством по умолчанию).\n\r2. Проверьте работоспособность аудиогарнитуры\n\r3. Добавьте станцию прослушивания ответов в список доверенных приложений в установленной антивирусной программе или в стандартный брандмауэр операционной системы Windows (если не установлен антивирус).\n\r4. Перезапустите станцию проверки или перезагрузите компьютер.",
+                        $"{deviceException.Message}. Не обнаружено ни одного устройства для воспроизведения звука по умолчанию в операционной системе.\n\r\n\rРекомендации по устранению проблемы:\n\r1. Включите устройство для воспроизведения (первое включенное устройство воспроизведения автоматически станет устройством по умолчанию).\n\r2. Проверьте работоспособность аудиогарнитуры\n\r3. Добавьте станцию прослушивания ответов в список доверенных приложений в установленной антивирусной программе или в стандартный брандмауэр операционной системы Windows (если не установлен антивирус).\n\r4. Перезапустите станцию проверки или перезагрузите компьютер.",
                         "Информация", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
@@ -358,19 +355,19 @@ namespace Player.Controls
                 buttonPlay.Enabled = true;
                 buttonPause.Enabled = true;
                 buttonStop.Enabled = true;
-                volumeSlider1.Enabled = true;
-                trackBar1.Enabled = true;
-                checkBox1.Enabled = true;
+                volumeSlider.Enabled = true;
+                trackBarPosition.Enabled = true;
+                checkBoxBoost.Enabled = true;
             }
 
             // Callers treat a non-null result as "no device".
-            return eDMM;
+            return deviceException;
         }
 
         private void Play()
         {
-            waveformPainter1.ForeColor = System.Drawing.Color.Maroon;
-            timer1.Enabled = true;
+            waveformPainter.ForeColor = System.Drawing.Color.Maroon;
+            timerPosition.Enabled = true;
 
             // Raised on every Play, including retries. For a file source the argument is null.
             ExecuteAudioRead(SoundRecord as ComModelToPlayer);
@@ -378,7 +375,7 @@ namespace Player.Controls
             try
             {
                 wavePlayer.Play();
-                ReInit_Try = 0;
+                reInitTries = 0;
             }
             catch (Exception e)
             {
@@ -391,15 +388,15 @@ namespace Player.Controls
             // Allows at most four retries. The counter is reset on a successful Play and when the
             // device reports a stop with an error. Each retry calls Init and Play again, so a
             // failing Play re-enters here.
-            if (ReInit_Try < 4)
+            if (reInitTries < 4)
             {
-                ReInit_Try++;
+                reInitTries++;
                 WavePlayerStop();
-                ExecuteErrorE(false, $"UPlayer.Play().COMException.ReInit_Try_{ReInit_Try.ToString()}\r\n{ex.ToString()}",
+                ExecuteErrorE(false, $"UPlayer.Play().COMException.ReInit_Try_{reInitTries}\r\n{ex}",
                     ex);
                 // From the second retry on, this waits 1.5 s before reinitialising. The wait
                 // blocks the calling thread.
-                if (ReInit_Try > 1) Thread.Sleep(1500);
+                if (reInitTries > 1) Thread.Sleep(1500);
                 Init(SoundRecord);
                 Play();
             }
@@ -412,7 +409,7 @@ namespace Player.Controls
             if (stoppedEventArgs.Exception != null)
             {
                 // A device error during playback starts a fresh budget of four retries.
-                ReInit_Try = 0;
+                reInitTries = 0;
                 TryReInitAfterErr(stoppedEventArgs.Exception);
             }
             else
@@ -420,7 +417,7 @@ namespace Player.Controls
                 // A normal end of playback rewinds to the start, so the next Play begins from
                 // zero.
                 reader.Position = 0;
-                timer1.Enabled = false;
+                timerPosition.Enabled = false;
                 UpdatePosition();
             }
         }
@@ -429,7 +426,7 @@ namespace Player.Controls
 
         #region Control Handlers
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timerPosition_Tick(object sender, EventArgs e)
         {
             UpdatePosition();
         }
@@ -447,21 +444,21 @@ namespace Player.Controls
                 // Maximum * Position is evaluated as long because Position is long, so it does not
                 // overflow int. With Maximum 1000, Position 441000 and Length 882000 the value is
                 // 500. Math.Min keeps it within the trackbar's range.
-                trackBar1.Value = Math.Min((int)(trackBar1.Maximum * reader.Position / (long)reader.Length), trackBar1.Maximum);
+                trackBarPosition.Value = Math.Min((int)(trackBarPosition.Maximum * reader.Position / reader.Length), trackBarPosition.Maximum);
             }
             else
             {
                 labelPosition.Text = $"{0}:{0}:{0}/{0}:{0}:{0}";
-                trackBar1.Value = 0;
+                trackBarPosition.Value = 0;
             }
         }
 
 
-        private string TimeCorrection(string _time)
+        private string TimeCorrection(string time)
         {
             // Pads a single digit to two, so "5" becomes "05".
-            if (_time.Length == 1) _time = "0" + _time;
-            return _time;
+            if (time.Length == 1) time = "0" + time;
+            return time;
         }
 
 
@@ -472,7 +469,7 @@ namespace Player.Controls
             sampleChannel = new SampleChannel(reader, true);
             sampleChannel.PreVolumeMeter += OnPreVolumeMeter;
 
-            BoostVolume(checkBox1.Checked);
+            BoostVolume(checkBoxBoost.Checked);
 
             // This meter sits after SampleChannel, so the level bars show levels after volume and
             // boost. The pre-volume meter feeds the waveform.
@@ -485,20 +482,20 @@ namespace Player.Controls
         private void OnPostVolumeMeter(object sender, StreamVolumeEventArgs e)
         {
             // we know it is stereo
-            volumeMeter1.Amplitude = e.MaxSampleValues[0];
-            volumeMeter2.Amplitude = e.MaxSampleValues[1];
+            volumeMeterLeft.Amplitude = e.MaxSampleValues[0];
+            volumeMeterRight.Amplitude = e.MaxSampleValues[1];
         }
 
         private void VolumeMeterAmplitudeReset()
         {
-            volumeMeter1.Amplitude = 0;
-            volumeMeter2.Amplitude = 0;
+            volumeMeterLeft.Amplitude = 0;
+            volumeMeterRight.Amplitude = 0;
         }
 
         private void OnPreVolumeMeter(object sender, StreamVolumeEventArgs e)
         {
             // The waveform gets the louder of the two channels for each block.
-            waveformPainter1.AddMax(Math.Max(e.MaxSampleValues[0], e.MaxSampleValues[1]));
+            waveformPainter.AddMax(Math.Max(e.MaxSampleValues[0], e.MaxSampleValues[1]));
         }
 
         #endregion
@@ -528,7 +525,7 @@ namespace Player.Controls
                 VolumeMeterAmplitudeReset();
                 // Setting the waveform colour to the background colour hides it. Play restores
                 // Maroon.
-                waveformPainter1.ForeColor = System.Drawing.SystemColors.Control;
+                waveformPainter.ForeColor = System.Drawing.SystemColors.Control;
             }
         }
 
@@ -541,30 +538,30 @@ namespace Player.Controls
 
         #region trackBar changed
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void trackBarPosition_Scroll(object sender, EventArgs e)
         {
             //Регулировка положения для вручную перемещённого ползунка
             if (reader != null)
             {
-                if (trackBar1.Value != trackBar1.Maximum)
+                if (trackBarPosition.Value != trackBarPosition.Maximum)
                 {
                     // Maps the thumb back to a byte position: 250 * 882000 / 1000 = 220500.
                     // Dragging to Maximum leaves the position unchanged.
-                    reader.Position = trackBar1.Value * (long)reader.Length / trackBar1.Maximum;
+                    reader.Position = trackBarPosition.Value * reader.Length / trackBarPosition.Maximum;
                 }
             }
         }
 
-        private void volumeSlider1_VolumeChanged(object sender, EventArgs e)
+        private void volumeSlider_VolumeChanged(object sender, EventArgs e)
         {
             if (setVolumeDelegate != null)
             {
-                setVolumeDelegate(volumeSlider1.Volume);
+                setVolumeDelegate(volumeSlider.Volume);
             }
         }
 
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxBoost_CheckedChanged(object sender, EventArgs e)
         {
             BoostVolume((sender as CheckBox).Checked);
         }
@@ -578,7 +575,7 @@ namespace Player.Controls
                     {
                         // This maps the slider volume to 0..4 instead of 0..1: t = vol * 100 and
                         // val = 4 * t / 100 = 4 * vol. For example, 0.56 gives 2.24.
-                        var t = (float)(vol / 1f) * 100;
+                        var t = vol * 100;
                         const float max = 4;
                         var val = ((max * t) / 100);
                         sampleChannel.Volume = val;
@@ -586,7 +583,7 @@ namespace Player.Controls
                 else
                     setVolumeDelegate = vol => sampleChannel.Volume = vol;
 
-                setVolumeDelegate(volumeSlider1.Volume);
+                setVolumeDelegate(volumeSlider.Volume);
             }
         }
 

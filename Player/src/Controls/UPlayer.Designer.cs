@@ -1,8 +1,6 @@
 using System;
-using System.CodeDom;
 using System.ComponentModel;
 using System.Windows.Forms;
-using NAudio.Utils;
 using NAudio.Wave;
 
 namespace Player.Controls
@@ -36,42 +34,42 @@ namespace Player.Controls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.timer1 = new System.Windows.Forms.Timer(this.components);
-            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.trackBar1 = new System.Windows.Forms.TrackBar();
+            this.timerPosition = new System.Windows.Forms.Timer(this.components);
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.trackBarPosition = new System.Windows.Forms.TrackBar();
             this.labelVolume = new System.Windows.Forms.Label();
             this.labelPosition = new System.Windows.Forms.Label();
             this.panelLine = new System.Windows.Forms.Panel();
             this.buttonPause = new System.Windows.Forms.Button();
             this.buttonStop = new System.Windows.Forms.Button();
             this.buttonPlay = new System.Windows.Forms.Button();
-            this.waveformPainter1 = new NAudio.Gui.WaveformPainter();
-            this.volumeSlider1 = new NAudio.Gui.VolumeSlider();
-            this.volumeMeter2 = new NAudio.Gui.VolumeMeter();
-            this.volumeMeter1 = new NAudio.Gui.VolumeMeter();
-            this.checkBox1 = new System.Windows.Forms.CheckBox();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).BeginInit();
+            this.waveformPainter = new NAudio.Gui.WaveformPainter();
+            this.volumeSlider = new NAudio.Gui.VolumeSlider();
+            this.volumeMeterRight = new NAudio.Gui.VolumeMeter();
+            this.volumeMeterLeft = new NAudio.Gui.VolumeMeter();
+            this.checkBoxBoost = new System.Windows.Forms.CheckBox();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarPosition)).BeginInit();
             this.SuspendLayout();
             // 
-            // timer1
+            // timerPosition
             // 
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timerPosition.Tick += new System.EventHandler(this.timerPosition_Tick);
             // 
-            // toolTip1
+            // toolTip
             // 
-            this.toolTip1.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
-            this.toolTip1.ToolTipTitle = "Проигрыватель";
+            this.toolTip.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
+            this.toolTip.ToolTipTitle = "Проигрыватель";
             // 
-            // trackBar1
+            // trackBarPosition
             // 
-            this.trackBar1.Cursor = System.Windows.Forms.Cursors.Default;
-            this.trackBar1.Location = new System.Drawing.Point(4, 40);
-            this.trackBar1.Maximum = 1000;
-            this.trackBar1.Name = "trackBar1";
-            this.trackBar1.Size = new System.Drawing.Size(315, 45);
-            this.trackBar1.TabIndex = 28;
-            this.trackBar1.TickFrequency = 10;
-            this.trackBar1.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.trackBarPosition.Cursor = System.Windows.Forms.Cursors.Default;
+            this.trackBarPosition.Location = new System.Drawing.Point(4, 40);
+            this.trackBarPosition.Maximum = 1000;
+            this.trackBarPosition.Name = "trackBarPosition";
+            this.trackBarPosition.Size = new System.Drawing.Size(315, 45);
+            this.trackBarPosition.TabIndex = 28;
+            this.trackBarPosition.TickFrequency = 10;
+            this.trackBarPosition.Scroll += new System.EventHandler(this.trackBarPosition_Scroll);
             // 
             // labelVolume
             // 
@@ -133,81 +131,81 @@ namespace Player.Controls
             this.buttonPlay.UseVisualStyleBackColor = true;
             this.buttonPlay.Click += new System.EventHandler(this.buttonPlay_Click);
             // 
-            // waveformPainter1
+            // waveformPainter
             // 
-            this.waveformPainter1.BackColor = System.Drawing.SystemColors.Control;
-            this.waveformPainter1.ForeColor = System.Drawing.Color.Maroon;
-            this.waveformPainter1.Location = new System.Drawing.Point(7, 89);
-            this.waveformPainter1.Name = "waveformPainter1";
-            this.waveformPainter1.Size = new System.Drawing.Size(348, 34);
-            this.waveformPainter1.TabIndex = 22;
-            this.waveformPainter1.Text = "waveformPainter1";
+            this.waveformPainter.BackColor = System.Drawing.SystemColors.Control;
+            this.waveformPainter.ForeColor = System.Drawing.Color.Maroon;
+            this.waveformPainter.Location = new System.Drawing.Point(7, 89);
+            this.waveformPainter.Name = "waveformPainter";
+            this.waveformPainter.Size = new System.Drawing.Size(348, 34);
+            this.waveformPainter.TabIndex = 22;
+            this.waveformPainter.Text = "waveformPainter";
             // 
-            // volumeSlider1
+            // volumeSlider
             // 
-            this.volumeSlider1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.volumeSlider1.Location = new System.Drawing.Point(46, 22);
-            this.volumeSlider1.Name = "volumeSlider1";
-            this.volumeSlider1.Size = new System.Drawing.Size(186, 16);
-            this.volumeSlider1.TabIndex = 35;
-            this.volumeSlider1.Volume = 0.56F;
-            this.volumeSlider1.VolumeChanged += new System.EventHandler(this.volumeSlider1_VolumeChanged);
+            this.volumeSlider.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.volumeSlider.Location = new System.Drawing.Point(46, 22);
+            this.volumeSlider.Name = "volumeSlider";
+            this.volumeSlider.Size = new System.Drawing.Size(186, 16);
+            this.volumeSlider.TabIndex = 35;
+            this.volumeSlider.Volume = 0.56F;
+            this.volumeSlider.VolumeChanged += new System.EventHandler(this.volumeSlider_VolumeChanged);
             // 
-            // volumeMeter2
+            // volumeMeterRight
             // 
-            this.volumeMeter2.Amplitude = 0F;
-            this.volumeMeter2.ForeColor = System.Drawing.Color.CornflowerBlue;
-            this.volumeMeter2.Location = new System.Drawing.Point(341, 5);
-            this.volumeMeter2.MaxDb = 3F;
-            this.volumeMeter2.MinDb = -60F;
-            this.volumeMeter2.Name = "volumeMeter2";
-            this.volumeMeter2.Size = new System.Drawing.Size(14, 80);
-            this.volumeMeter2.TabIndex = 33;
-            this.volumeMeter2.Text = "volumeMeter1";
+            this.volumeMeterRight.Amplitude = 0F;
+            this.volumeMeterRight.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.volumeMeterRight.Location = new System.Drawing.Point(341, 5);
+            this.volumeMeterRight.MaxDb = 3F;
+            this.volumeMeterRight.MinDb = -60F;
+            this.volumeMeterRight.Name = "volumeMeterRight";
+            this.volumeMeterRight.Size = new System.Drawing.Size(14, 80);
+            this.volumeMeterRight.TabIndex = 33;
+            this.volumeMeterRight.Text = "volumeMeterRight";
             // 
-            // volumeMeter1
+            // volumeMeterLeft
             // 
-            this.volumeMeter1.Amplitude = 0F;
-            this.volumeMeter1.ForeColor = System.Drawing.Color.CornflowerBlue;
-            this.volumeMeter1.Location = new System.Drawing.Point(323, 5);
-            this.volumeMeter1.MaxDb = 3F;
-            this.volumeMeter1.MinDb = -60F;
-            this.volumeMeter1.Name = "volumeMeter1";
-            this.volumeMeter1.Size = new System.Drawing.Size(14, 80);
-            this.volumeMeter1.TabIndex = 34;
-            this.volumeMeter1.Text = "volumeMeter1";
+            this.volumeMeterLeft.Amplitude = 0F;
+            this.volumeMeterLeft.ForeColor = System.Drawing.Color.CornflowerBlue;
+            this.volumeMeterLeft.Location = new System.Drawing.Point(323, 5);
+            this.volumeMeterLeft.MaxDb = 3F;
+            this.volumeMeterLeft.MinDb = -60F;
+            this.volumeMeterLeft.Name = "volumeMeterLeft";
+            this.volumeMeterLeft.Size = new System.Drawing.Size(14, 80);
+            this.volumeMeterLeft.TabIndex = 34;
+            this.volumeMeterLeft.Text = "volumeMeterLeft";
             // 
-            // checkBox1
+            // checkBoxBoost
             // 
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Location = new System.Drawing.Point(170, 4);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.checkBox1.Size = new System.Drawing.Size(66, 17);
-            this.checkBox1.TabIndex = 38;
-            this.checkBox1.Text = "усилить";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxBoost.AutoSize = true;
+            this.checkBoxBoost.Location = new System.Drawing.Point(170, 4);
+            this.checkBoxBoost.Name = "checkBoxBoost";
+            this.checkBoxBoost.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.checkBoxBoost.Size = new System.Drawing.Size(66, 17);
+            this.checkBoxBoost.TabIndex = 38;
+            this.checkBoxBoost.Text = "усилить";
+            this.checkBoxBoost.UseVisualStyleBackColor = true;
+            this.checkBoxBoost.CheckedChanged += new System.EventHandler(this.checkBoxBoost_CheckedChanged);
             // 
             // UPlayer
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.checkBoxBoost);
             this.Controls.Add(this.panelLine);
-            this.Controls.Add(this.waveformPainter1);
+            this.Controls.Add(this.waveformPainter);
             this.Controls.Add(this.labelVolume);
-            this.Controls.Add(this.volumeSlider1);
+            this.Controls.Add(this.volumeSlider);
             this.Controls.Add(this.labelPosition);
-            this.Controls.Add(this.volumeMeter2);
-            this.Controls.Add(this.volumeMeter1);
+            this.Controls.Add(this.volumeMeterRight);
+            this.Controls.Add(this.volumeMeterLeft);
             this.Controls.Add(this.buttonPause);
             this.Controls.Add(this.buttonStop);
             this.Controls.Add(this.buttonPlay);
-            this.Controls.Add(this.trackBar1);
+            this.Controls.Add(this.trackBarPosition);
             this.Name = "UPlayer";
             this.Size = new System.Drawing.Size(364, 132);
-            ((System.ComponentModel.ISupportInitialize)(this.trackBar1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarPosition)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -215,19 +213,19 @@ namespace Player.Controls
 
         #endregion
 
-        private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.TrackBar trackBar1;
+        private System.Windows.Forms.Timer timerPosition;
+        private System.Windows.Forms.ToolTip toolTip;
+        private System.Windows.Forms.TrackBar trackBarPosition;
         private System.Windows.Forms.Label labelVolume;
-        private NAudio.Gui.VolumeSlider volumeSlider1;
+        private NAudio.Gui.VolumeSlider volumeSlider;
         private System.Windows.Forms.Label labelPosition;
-        private NAudio.Gui.WaveformPainter waveformPainter1;
-        private NAudio.Gui.VolumeMeter volumeMeter2;
-        private NAudio.Gui.VolumeMeter volumeMeter1;
+        private NAudio.Gui.WaveformPainter waveformPainter;
+        private NAudio.Gui.VolumeMeter volumeMeterRight;
+        private NAudio.Gui.VolumeMeter volumeMeterLeft;
         private System.Windows.Forms.Button buttonPause;
         private System.Windows.Forms.Button buttonStop;
         private System.Windows.Forms.Button buttonPlay;
         private System.Windows.Forms.Panel panelLine;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.CheckBox checkBoxBoost;
     }
 }

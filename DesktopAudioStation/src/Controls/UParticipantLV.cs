@@ -18,7 +18,7 @@ namespace DesktopAudioStation.Controls
 		// Дополнительный класс для реализации сортировки в ListView
 		private ListViewColumnSorter listViewColumnSorter;
 		// Обработчик сортировки в ListView
-		private ListViewColumnSort ListViewColumnSortOb;
+		private ListViewColumnSort listViewColumnSort;
 		// One font for all rows, so refilling the list creates no new fonts.
 		private readonly System.Drawing.Font itemFont = new System.Drawing.Font("Arial", 10F);
 
@@ -54,7 +54,7 @@ namespace DesktopAudioStation.Controls
 			this.listViewColumnSorter = new ListViewColumnSorter();
 			this.listViewParticipant.ListViewItemSorter = this.listViewColumnSorter;
 
-			this.ListViewColumnSortOb = new ListViewColumnSort();
+			this.listViewColumnSort = new ListViewColumnSort();
 
 			// Init UI
 			this.Dock = DockStyle.Fill;
@@ -106,8 +106,8 @@ namespace DesktopAudioStation.Controls
 				foreach (var p in parts)
 				{
 					// Slot 0 stays empty because ReCount fills the row numbers after the list is
-					// filled. The other slots must keep this order for the fixed indices used at
-					// 212 and 295.
+					// filled. The other slots must keep this order for the fixed indices used in
+					// the selection handler and in ParticipantListened.
 					ListViewItem item = new ListViewItem(new string[10]{
 						string.Empty,
 						string.Format("{0} {1} {2}", p.Surname, p.Name, p.Secondname),
@@ -126,7 +126,7 @@ namespace DesktopAudioStation.Controls
 					// ParticipantListened locate rows through this reference.
 					item.Tag = p;
 					item.Font = itemFont;
-					item.BackColor = p.FileIsExist ? System.Drawing.Color.Honeydew : item.BackColor = System.Drawing.Color.LavenderBlush;
+					item.BackColor = p.FileIsExist ? System.Drawing.Color.Honeydew : System.Drawing.Color.LavenderBlush;
 
 					listViewParticipant.Items.Add(item);
 				}
@@ -134,7 +134,7 @@ namespace DesktopAudioStation.Controls
 				listViewParticipant.EndUpdate();
 
 				//Пересчитываем нумерацию после заполнения ListView
-				ListViewColumnSortOb.ReCount(listViewParticipant);
+				listViewColumnSort.ReCount(listViewParticipant);
 			}
 			else
 				System.Windows.Forms.MessageBox.Show("На данный момент в хранилище отсутствуют аудиофайлы участников для выбранного экзамена",
@@ -177,7 +177,7 @@ namespace DesktopAudioStation.Controls
 		//Обработчик события сортировки в ListView
 		private void listViewParticipant_ColumnClick(object sender, ColumnClickEventArgs e)
 		{
-			ListViewColumnSortOb.Sort(sender, e);
+			listViewColumnSort.Sort(sender, e);
 		}
 
 		/// <summary>
@@ -195,12 +195,12 @@ namespace DesktopAudioStation.Controls
 				ParticipantOfflineIs SelectedParticipant = e.Item.Tag as ParticipantOfflineIs;
 				ParticipantDataPackIs Pack = GetFirstPackFromCollection(SelectedParticipant);
 
-				ParticipantOfflineIs poFileCauched = null;
+				ParticipantOfflineIs loadedParticipant = null;
 				try
 				{
-					// Any load failure is logged and shown, after which poFileCauched stays null
+					// Any load failure is logged and shown, after which loadedParticipant stays null
 					// and the participant is marked absent below.
-					poFileCauched = ParticipantOfflineProvider.GetParticipantOfflineFromFile(ParticipantOfflineProvider.GetParticipantOfflinePath(Pack, SelectedParticipant));
+					loadedParticipant = ParticipantOfflineProvider.GetParticipantOfflineFromFile(ParticipantOfflineProvider.GetParticipantOfflinePath(Pack, SelectedParticipant));
 				}
 				catch (Exception ex)
 				{
@@ -212,14 +212,14 @@ namespace DesktopAudioStation.Controls
 				}
 
 				//Проверяем доступность аудиофайла выбранного участника
-				if (poFileCauched != null)
+				if (loadedParticipant != null)
 				{
 					// A file counts as this participant's recording only if both GUID and
 					// ExportTime match. Otherwise the row is marked absent even though a file was
 					// read.
-					if (SelectedParticipant.GUID == poFileCauched.GUID && SelectedParticipant.ExportTime == poFileCauched.ExportTime)
+					if (SelectedParticipant.GUID == loadedParticipant.GUID && SelectedParticipant.ExportTime == loadedParticipant.ExportTime)
 					{
-						SelectedParticipant.AudioData = poFileCauched.AudioData;
+						SelectedParticipant.AudioData = loadedParticipant.AudioData;
 						SelectedParticipant.FileIsExist = true;
 					}
 					else

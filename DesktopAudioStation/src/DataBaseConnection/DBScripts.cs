@@ -10,7 +10,7 @@ namespace DesktopAudioStation.DataBaseConnection
     /// </summary>
     public static class DBScripts
     {
-        #region DDI
+        #region DDL
 
         /// <summary>
         /// Schema script. Every CREATE uses IF NOT EXISTS, so running it against an existing

@@ -40,7 +40,7 @@ namespace DesktopAudioStation.DataBaseConnection
 
             // The schema is built only when the file is absent. An existing file, even an empty or
             // half-built one, is opened as is and never re-initialised.
-            if (!File.Exists(dbFileName)) CreateDateBase();
+            if (!File.Exists(dbFileName)) CreateDataBase();
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace DesktopAudioStation.DataBaseConnection
         /// <summary>
         /// Создать локальную базу данных SQLite
         /// </summary>
-        private void CreateDateBase()
+        private void CreateDataBase()
         {
             using (var conn = new SQLiteConnection(SQLiteConnString))
             {

@@ -17,14 +17,14 @@ namespace DesktopAudioStation
 		[STAThread]
 		private static void Main()
 		{
-			Boolean creared;
+			bool created;
 			// The mutex name is the assembly name, so any process whose assembly has the same name
 			// counts as a running copy. Passing false means this thread does not take ownership;
 			// only the created flag decides.
-			Mutex mutex = new Mutex(false, Assembly.GetExecutingAssembly().GetName().Name, out creared);
+			Mutex mutex = new Mutex(false, Assembly.GetExecutingAssembly().GetName().Name, out created);
 			try
 			{
-				if (creared)
+				if (created)
 				{
 					ApplicationRun();
 				}
@@ -43,7 +43,6 @@ namespace DesktopAudioStation
 					mutex = null;
 				}
 			}
-			return;
 		}
 		private static void ApplicationRun()
 		{
@@ -64,7 +63,7 @@ namespace DesktopAudioStation
 		private static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
 		{
 			MessageBox.Show(
-					(e.ExceptionObject as System.Exception).Message.ToString() +
+					(e.ExceptionObject as System.Exception).Message +
 					"\r\n" +
 					(e.ExceptionObject as System.Exception).Source +
 					"\r\n" +

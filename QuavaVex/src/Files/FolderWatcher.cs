@@ -38,8 +38,8 @@ namespace QuavaVex.Files {
     /// Holds the files seen on the last check, so that the next check can tell which ones are new.
     /// </summary>
     List<FileInfo> filesInFolder;
-    Exception excpt;
-    bool supend;
+    Exception exception;
+    bool suspended;
     FolderChangedEventHandler folderWatchChanged;
 
     public FolderWatcher() {
@@ -51,7 +51,7 @@ namespace QuavaVex.Files {
     /// Одна проверка папки по маске: файлы, которых не было при прошлой проверке, передаются в OnNewFiles
     /// </summary>
     void CheckFolder(object sender, ElapsedEventArgs e) {
-      if (supend) return;
+      if (suspended) return;
       try {
         FileInfo[] files = new DirectoryInfo(folder).GetFiles(mask ?? "*");
         List<FileInfo> newFiles = files.Where(file => !filesInFolder.Any(seen => seen.FullName == file.FullName)).ToList();
@@ -60,7 +60,7 @@ namespace QuavaVex.Files {
           folderWatchChanged?.Invoke(this, new FolderChangedEventArgs { Files = newFiles });
       }
       catch (Exception ex) {
-        excpt = ex;
+        exception = ex;
       }
     }
 
@@ -77,13 +77,13 @@ namespace QuavaVex.Files {
       }
     }
     public Exception Exception {
-      get { return excpt; }
-      set { excpt = value; }
+      get { return exception; }
+      set { exception = value; }
     }
     public bool Suspended {
       // When set, the watcher keeps its timer but is marked as not reporting.
-      get { return supend; }
-      set { supend = value; }
+      get { return suspended; }
+      set { suspended = value; }
     }
   }//FolderWatcher
 }

@@ -9,8 +9,8 @@ namespace QuavaVex.Helpers {
   public sealed class FileTaskInfo {
     private string outputFolder;
     string searchPattern;
-    string strtFolder;
-    string currFolder;
+    string startFolder;
+    string currentFolder;
 
     bool useSubFolders = false;
     bool calcOnly = false;
@@ -33,12 +33,12 @@ namespace QuavaVex.Helpers {
       set { searchPattern = value; }
     }
     public string StartFolder {
-      get { return strtFolder; }
-      set { strtFolder = value; }
+      get { return startFolder; }
+      set { startFolder = value; }
     }
     public string CurrentFolder {
-      get { return currFolder; }
-      set { currFolder = value; }
+      get { return currentFolder; }
+      set { currentFolder = value; }
     }
     public string OutputFolder {
       get { return outputFolder; }

@@ -12,6 +12,6 @@ namespace QuavaVex.Mapping
         /// <summary>
         /// Mapper instance kept for this one pair of source and destination types.
         /// </summary>
-        private IMapper _iMapper;
+        private IMapper _mapper;
     }
 }

@@ -34,7 +34,7 @@ namespace QuavaVex {
             set {
                 // Adds or replaces the value, then raises PropertyChanged with this name even when
                 // the value is unchanged.
-                this._properties[property_name] = (object)value;
+                this._properties[property_name] = value;
                 if (this._propertyChanged != null)
                     this._propertyChanged(this, new PropertyChangedEventArgs(property_name));
             }

@@ -9,8 +9,8 @@ namespace QuavaVex.Convert
 	/// <summary>
 	/// Provides converting functionality into the DataBaseSettings type.
 	/// </summary>
-	public struct DataBaseSettingsConverter<Typename>
-	where Typename : ApplicationSettingsBase
+	public struct DataBaseSettingsConverter<TSettings>
+	where TSettings : ApplicationSettingsBase
 	{
 		/// <summary>
 		/// Static, so it is shared per closed generic type rather than per struct value.

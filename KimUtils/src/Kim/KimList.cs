@@ -12,7 +12,7 @@ namespace KimUtils.Kim
     public class KimList
     {
         private String fileName;
-        private String file_Format;
+        private String fileFormat;
 
         private List<String> kimTree;
 

@@ -32,5 +32,5 @@ public interface IVariableEncriptionInformation
 
 public static class PureSerializer
 {
-    private static readonly object zn = new object();//Заглушка для защиты кода от потооков
+    private static readonly object syncRoot = new object();//Заглушка для защиты кода от потооков
 }

@@ -9,7 +9,7 @@ namespace KimUtils.Csv
 {
     public class CsvList: IVariableEncriptionInformation
     {
-        string productiuonServerUrl, testServerUrl, defaultDecPass;
+        string productionServerUrl, testServerUrl, defaultDecPass;
         List<string> variants;
         List<string> regions;
 

@@ -36,7 +36,7 @@ namespace BrivaZa
             this.dayTextBox = new System.Windows.Forms.MaskedTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.brirariaTimePicker1 = new BrivaZa.BrirariaTimePicker();
+            this.timePicker = new BrivaZa.BrirariaTimePicker();
             this.panel1 = new System.Windows.Forms.Panel();
             this.showPopupButton = new System.Windows.Forms.Button();
             this.tableLayoutPanel1.SuspendLayout();
@@ -120,7 +120,7 @@ namespace BrivaZa
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.tableLayoutPanel1.Controls.Add(this.brirariaTimePicker1, 2, 0);
+            this.tableLayoutPanel1.Controls.Add(this.timePicker, 2, 0);
             this.tableLayoutPanel1.Controls.Add(this.panel1, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.showPopupButton, 0, 0);
             this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Left;
@@ -133,19 +133,19 @@ namespace BrivaZa
             this.tableLayoutPanel1.Size = new System.Drawing.Size(221, 24);
             this.tableLayoutPanel1.TabIndex = 5;
             // 
-            // brirariaTimePicker1
+            // timePicker
             // 
-            this.brirariaTimePicker1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.brirariaTimePicker1.Location = new System.Drawing.Point(123, 0);
-            this.brirariaTimePicker1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 3);
-            this.brirariaTimePicker1.MinimumSize = new System.Drawing.Size(50, 23);
-            this.brirariaTimePicker1.Name = "brirariaTimePicker1";
-            this.brirariaTimePicker1.PopupBackColor = System.Drawing.Color.Empty;
-            this.brirariaTimePicker1.PopupButtonShown = true;
-            this.brirariaTimePicker1.SecondShown = true;
-            this.brirariaTimePicker1.Size = new System.Drawing.Size(95, 23);
-            this.brirariaTimePicker1.TabIndex = 0;
-            this.brirariaTimePicker1.Value = new System.Nullable<System.TimeSpan>(System.TimeSpan.Parse("09:46:41"));
+            this.timePicker.Dock = System.Windows.Forms.DockStyle.Left;
+            this.timePicker.Location = new System.Drawing.Point(123, 0);
+            this.timePicker.Margin = new System.Windows.Forms.Padding(3, 0, 3, 3);
+            this.timePicker.MinimumSize = new System.Drawing.Size(50, 23);
+            this.timePicker.Name = "timePicker";
+            this.timePicker.PopupBackColor = System.Drawing.Color.Empty;
+            this.timePicker.PopupButtonShown = true;
+            this.timePicker.SecondShown = true;
+            this.timePicker.Size = new System.Drawing.Size(95, 23);
+            this.timePicker.TabIndex = 0;
+            this.timePicker.Value = new System.Nullable<System.TimeSpan>(System.TimeSpan.Parse("09:46:41"));
             // 
             // panel1
             // 
@@ -212,6 +212,6 @@ namespace BrivaZa
         private System.Windows.Forms.Button showPopupButton;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.Panel panel1;
-        private BrirariaTimePicker brirariaTimePicker1;
+        private BrirariaTimePicker timePicker;
     }
 }

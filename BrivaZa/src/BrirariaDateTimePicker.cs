@@ -18,8 +18,8 @@ namespace BrivaZa
             set
             {
                 _timeShown = value;
-                brirariaTimePicker1.Visible = value;
-                TimeShownchange();
+                timePicker.Visible = value;
+                TimeShownChange();
             }
         }
         private bool _timeSecondShown = false;
@@ -45,21 +45,21 @@ namespace BrivaZa
                 return;
             }
             panel1.Visible = showPopupButton.Visible = _datePickerShown;
-            brirariaTimePicker1.Visible = TimeShown;
+            timePicker.Visible = TimeShown;
             if (_datePickerShown)
             {
                 // The time picker's width counts only while it is shown.
-                tableLayoutPanel1.Width = panel1.Width + showPopupButton.Width + (TimeShown? brirariaTimePicker1.Width:0);
+                tableLayoutPanel1.Width = panel1.Width + showPopupButton.Width + (TimeShown? timePicker.Width:0);
                 tableLayoutPanel1.Left = 0;
                 this.Width = tableLayoutPanel1.Width+1;
             }
             else
             {
-                this.Width = brirariaTimePicker1.Width;
+                this.Width = timePicker.Width;
             }
         }
 
-        private void TimeShownchange()
+        private void TimeShownChange()
         {
             ChangeDatePickerShown();
         }
@@ -74,7 +74,7 @@ namespace BrivaZa
             set
             {
                 _popupBackColor = value;
-                brirariaTimePicker1.PopupBackColor = value;
+                timePicker.PopupBackColor = value;
                 if (frm != null)
                 {
                     frm.BackColor = value;
@@ -91,12 +91,12 @@ namespace BrivaZa
             set
             {
                 _popupFont = value;
-                brirariaTimePicker1.Font = value;
+                timePicker.Font = value;
             }
         }
         private void TimeSecondShownChange()
         {
-            brirariaTimePicker1.SecondShown = _timeSecondShown;
+            timePicker.SecondShown = _timeSecondShown;
         }
         /// <summary>
         /// Only the text before the first space is used, split on '/' as Persian year/month/day.
@@ -134,11 +134,11 @@ namespace BrivaZa
         {
             get
             {
-                return brirariaTimePicker1.Value;
+                return timePicker.Value;
             }
             set
             {
-                brirariaTimePicker1.Value = value;
+                timePicker.Value = value;
             }
         }
 
@@ -170,7 +170,7 @@ namespace BrivaZa
             Task.Factory.StartNew(() =>
             {
                 // Kept only if the popup button has not created one first.
-                System.Threading.Interlocked.CompareExchange(ref frm, CreatPopup(), null);
+                System.Threading.Interlocked.CompareExchange(ref frm, CreatePopup(), null);
             });
         }
         public override string Text
@@ -201,7 +201,7 @@ namespace BrivaZa
                     monthTextBox.Text = "01";
                 }
 
-                return yearTextBox.Text + "/" + monthTextBox.Text + "/" + dayTextBox.Text+" "+brirariaTimePicker1.Text;
+                return yearTextBox.Text + "/" + monthTextBox.Text + "/" + dayTextBox.Text+" "+timePicker.Text;
             }
             set
             {
@@ -236,11 +236,11 @@ namespace BrivaZa
                         }
                         if (s.Count > 1)
                         {
-                            brirariaTimePicker1.Text = s[1].Trim(' ');
+                            timePicker.Text = s[1].Trim(' ');
                         }
                         else if (s[0].Contains(':'))
                         {
-                            brirariaTimePicker1.Text = s[0].Trim(' ');
+                            timePicker.Text = s[0].Trim(' ');
                         }
                     }
                 }
@@ -249,7 +249,7 @@ namespace BrivaZa
         }
 
         BrivaZaPopup frm;
-        private BrivaZaPopup CreatPopup()
+        private BrivaZaPopup CreatePopup()
         {
             return new BrivaZaPopup
             {
@@ -266,7 +266,7 @@ namespace BrivaZa
                 // if needed, unless the task stores one first. The font is reapplied on every show.
                 if (frm == null)
                 {
-                    System.Threading.Interlocked.CompareExchange(ref frm, CreatPopup(), null);
+                    System.Threading.Interlocked.CompareExchange(ref frm, CreatePopup(), null);
                 }
                 frm.Font =  PopupFont;
                 frm.Show();
@@ -343,11 +343,11 @@ namespace BrivaZa
             catch { }
         }
 
-        private void brirariaTimePicker1_SizeChanged(object sender, EventArgs e)
+        private void timePicker_SizeChanged(object sender, EventArgs e)
         {
         }
 
-        private void brirariaTimePicker1_VisibleChanged(object sender, EventArgs e)
+        private void timePicker_VisibleChanged(object sender, EventArgs e)
         {
         }
 

@@ -22,9 +22,9 @@ namespace LanreNex.DataBaseConnection
         /// <summary>
         /// Подключение к базе данных.
         /// </summary>
-        public ERBDConnection(Models.Abstract.IErbdSetting erdbSettings)
+        public ERBDConnection(Models.Abstract.IErbdSetting erbdSettings)
         {
-            ConnectionString = GetConnectionString(erdbSettings.ServerName, erdbSettings.ServerLogin, erdbSettings.ServerPassword, erdbSettings.DataBaseName);
+            ConnectionString = GetConnectionString(erbdSettings.ServerName, erbdSettings.ServerLogin, erbdSettings.ServerPassword, erbdSettings.DataBaseName);
         }
 
         /// <summary>

@@ -2769,7 +2769,7 @@ AND [ProtocolID] = {2}
 AND [DeleteType] = 0", project.ExamID, project.ERBDExamGlobalID, protocolID);
 
                 SqlDataReader dr = cmd.ExecuteReader();
-                flag = dr.HasRows ? true : false;
+                flag = dr.HasRows;
                 dr.Close();
                 cmd.Dispose();
                 SqlConn.Close();

@@ -382,16 +382,16 @@ ORDER BY [UPS].[RowNumber]", protocolID, ExamManager.ExamGia.ERBDExamGlobalID);
         /// Accepts "True"/"False" in any case and integers, where only 1 means true; anything else,
         /// including "", throws and callers turn that into a flagged message.
         /// </summary>
-        private bool GetBoolFlag(string thirdMask)
+        private bool GetBoolFlag(string value)
         {
             bool flag;
-            if (bool.TryParse(thirdMask, out flag))
+            if (bool.TryParse(value, out flag))
                 return flag;
             else
             {
                 int intFlag;
-                if (int.TryParse(thirdMask, out intFlag))
-                    return intFlag == 1 ? true : false;
+                if (int.TryParse(value, out intFlag))
+                    return intFlag == 1;
                 else
                     throw new Exception("GetBoolFlag_Error");
             }
